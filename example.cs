@@ -1,0 +1,3 @@
+#:project src
+int saved = (int)subfilter_output_enum.subtract;
+System.Console.WriteLine($"{saved} loads {(subfilter_output_enum)saved}");
